@@ -1,0 +1,9 @@
+namespace Weaver.Wms.Common.Enums
+{
+    public enum EditViewMode
+    {
+        Default,
+        Edit,
+        Clone
+    }
+}

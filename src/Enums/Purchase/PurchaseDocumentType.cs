@@ -1,0 +1,26 @@
+using System.Runtime.Serialization;
+using Weaver.Wms.Common.Attributes;
+using Weaver.Wms.Common.Extensions;
+
+namespace Weaver.Wms.Common.Enums.Purchase
+{
+	/// <summary>
+	/// Purchase document types; the caption keys use underscores and must match resource names
+	/// exactly.
+	/// </summary>
+	[DataContract]
+	public enum PurchaseDocumentType
+	{
+		[EnumMember]
+		[LocalizedDescription("Purchase_document")]
+		PurchaseDocument = 0,
+
+		[EnumMember]
+		[LocalizedDescription("Purchase_document_correction")]
+		PurchaseDocumentCorrection = 1,
+
+		[EnumMember]
+		[LocalizedDescription("Purchase_document_proforma")]
+		PurchaseDocumentProforma = 2
+	}
+}

@@ -1,0 +1,29 @@
+using System.Runtime.Serialization;
+using Weaver.Wms.Common.Attributes;
+
+namespace Weaver.Wms.Common.Enums.Shipping
+{
+    /// <summary>
+    /// Values are spaced apart and their order follows the flow of a course, so new states can be
+    /// inserted; the numbers are stored, so keep them fixed.
+    /// </summary>
+    [DataContract]
+    public enum ShippingContainerCourseStatus
+    {
+        [EnumMember]
+        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Awaiting_collection))]
+        AwaitingCollection = 0,
+        [EnumMember]
+        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Collection))]
+        Collection = 20,
+        [EnumMember]
+        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Waiting_for_packing))]
+        WaitingForPacking = 30,
+        [EnumMember]
+        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Packing))]
+        Packing = 35,
+        [EnumMember]
+        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Ready))]
+        Ready = 40
+    }
+}

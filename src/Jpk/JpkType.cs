@@ -1,0 +1,23 @@
+using System.Runtime.Serialization;
+using Weaver.Wms.Common.Attributes;
+using Weaver.Wms.Common.Enums;
+using Weaver.Wms.Common.Extensions;
+
+namespace Weaver.Wms.Common.Jpk
+{
+    /// <summary>
+    /// Kind of JPK export; its values are serialized and have no captions.
+    /// </summary>
+    [DataContract]
+    public enum JpkType
+    {
+        [EnumMember]
+        JpkFa = 0,
+
+        [EnumMember]
+        JpkMag = 1,
+
+        [EnumMember]
+        JpkV7 = 2
+    }
+}
