@@ -204,8 +204,8 @@ namespace Weaver.Wms.Common.Enums
         {
             switch (movementDocumentType)
             {
-                case MovementDocumentType.Movement:
-                case MovementDocumentType.Movement3D:
+                case MovementDocumentType.InteriorMovement:
+                case MovementDocumentType.ExteriorMovement:
                     return ReportDataType.WarehouseMovements;
                 default:
                     throw new ArgumentOutOfRangeException(nameof(movementDocumentType), movementDocumentType, null);

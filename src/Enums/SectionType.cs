@@ -1,5 +1,6 @@
 using System.Runtime.Serialization;
 using Weaver.Wms.Common.Attributes;
+using Weaver.Wms.Resources;
 
 namespace Weaver.Wms.Common.Enums
 {
@@ -10,15 +11,15 @@ namespace Weaver.Wms.Common.Enums
     public enum SectionType
     {
         [EnumMember]
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.None))]
+        [LocalizedDescription(nameof(Captions.None))]
         None,
 
         [EnumMember]
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Picking))]
+        [LocalizedDescription(nameof(Captions.Picking))]
         Picking,
 
         [EnumMember]
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Pallet))]
+        [LocalizedDescription(nameof(Captions.Pallet))]
         Pallet
     }
 }

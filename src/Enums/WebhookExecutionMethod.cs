@@ -1,5 +1,6 @@
 using System.Runtime.Serialization;
 using Weaver.Wms.Common.Attributes;
+using Weaver.Wms.Resources;
 
 namespace Weaver.Wms.Common.Enums
 {
@@ -9,10 +10,10 @@ namespace Weaver.Wms.Common.Enums
     [DataContract]
     public enum WebhookExecutionMethod
     {
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Hangfire))]
+        [LocalizedDescription(nameof(Captions.Hangfire))]
         [EnumMember]
         Hangfire,
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Event))]
+        [LocalizedDescription(nameof(Captions.Event))]
         [EnumMember]
         Event
     }

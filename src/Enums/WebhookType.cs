@@ -1,5 +1,6 @@
 using System.Runtime.Serialization;
 using Weaver.Wms.Common.Attributes;
+using Weaver.Wms.Resources;
 
 namespace Weaver.Wms.Common.Enums
 {
@@ -9,7 +10,7 @@ namespace Weaver.Wms.Common.Enums
     [DataContract]
     public enum WebhookType
     {
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Closing_of_the_picking))]
+        [LocalizedDescription(nameof(Captions.Closing_of_the_picking))]
         [EnumMember]
         ClosingOfThePicking
     }

@@ -200,7 +200,7 @@ namespace Weaver.Wms.Common.Helpers
             var result = string.Empty;
             switch (language)
             {
-                case Language.Default:
+                case Language.Polish:
                     result = Convert((int)amount);
                     break;
                 case Language.English:

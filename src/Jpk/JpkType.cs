@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 using Weaver.Wms.Common.Attributes;
 using Weaver.Wms.Common.Enums;
-using Weaver.Wms.Common.Extensions;
 
 namespace Weaver.Wms.Common.Jpk
 {

@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using Weaver.Wms.Common.Attributes;
+using Weaver.Wms.Resources;
 
 namespace Weaver.Wms.Common.Enums.Document
 {
@@ -8,9 +9,9 @@ namespace Weaver.Wms.Common.Enums.Document
     /// </summary>
     public enum WaySuggestingPlaces
     {
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.None))]
+        [LocalizedDescription(nameof(Captions.None))]
         None,
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Places_with_material))]
+        [LocalizedDescription(nameof(Captions.Places_with_material))]
         PlacesWithMaterial,
         [Description("ABC")]
         Abc,

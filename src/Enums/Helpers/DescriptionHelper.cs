@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reflection;
 using System.Resources;
 using Weaver.Wms.Common.Attributes;
-using Weaver.Wms.Common.Extensions;
 using Weaver.Wms.Resources;
 
 namespace Weaver.Wms.Common.Enums.Helpers
@@ -31,7 +30,7 @@ namespace Weaver.Wms.Common.Enums.Helpers
 				ResourceManager resourceManager = attributes.Any(x  => x is LocalizedDescriptionAttribute) ? ((LocalizedDescriptionAttribute)attributes[0]).ResourceManager : null;
 				if (resourceManager != null)
 				{
-					string description = resourceManager.GetString((attributes[0] as LocalizedDescriptionAttribute).Key);
+					string description = resourceManager.GetString((attributes[0] as LocalizedDescriptionAttribute).ResourceName);
 					
 					return description;
 				}

@@ -1,5 +1,6 @@
 using System.Runtime.Serialization;
 using Weaver.Wms.Common.Attributes;
+using Weaver.Wms.Resources;
 
 namespace Weaver.Wms.Common.Enums.Imports
 {
@@ -8,10 +9,10 @@ namespace Weaver.Wms.Common.Enums.Imports
     /// </summary>
     public enum ImportFileType
     {
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Excel))]
+        [LocalizedDescription(nameof(Captions.Excel))]
         [EnumMember]
         Excel,
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.CSV))]
+        [LocalizedDescription(nameof(Captions.CSV))]
         [EnumMember]
         Csv
     }

@@ -1,5 +1,6 @@
 using System.Runtime.Serialization;
 using Weaver.Wms.Common.Attributes;
+using Weaver.Wms.Resources;
 
 namespace Weaver.Wms.Common.Enums.Imports
 {
@@ -8,13 +9,13 @@ namespace Weaver.Wms.Common.Enums.Imports
     /// </summary>
     public enum ImportType
     {
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.ShippingOrders))]
+        [LocalizedDescription(nameof(Captions.ShippingOrders))]
         [EnumMember]
         ShippingOrder,
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Material))]
+        [LocalizedDescription(nameof(Captions.Material))]
         [EnumMember]
         Material,
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Recipient))]
+        [LocalizedDescription(nameof(Captions.Recipient))]
         [EnumMember]
         Recipient
     }

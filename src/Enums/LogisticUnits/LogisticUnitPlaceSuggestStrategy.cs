@@ -1,5 +1,6 @@
 using System.Runtime.Serialization;
 using Weaver.Wms.Common.Attributes;
+using Weaver.Wms.Resources;
 
 namespace Weaver.Wms.Common.Enums.LogisticUnits
 {
@@ -11,23 +12,23 @@ namespace Weaver.Wms.Common.Enums.LogisticUnits
     public enum LogisticUnitPlaceSuggestStrategy
     {
         [EnumMember]
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.AssignedToMaterial))]
+        [LocalizedDescription(nameof(Captions.AssignedToMaterial))]
         AssignedToMaterial = 0,
 
         [EnumMember]
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.SameMaterialThenFirstFree))]
+        [LocalizedDescription(nameof(Captions.SameMaterialThenFirstFree))]
         SameMaterialThenFirstFree = 1 << 0,
 
         [EnumMember]
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.SameMaterialThenFirst))]
+        [LocalizedDescription(nameof(Captions.SameMaterialThenFirst))]
         SameMaterialThenFirst = 1 << 1,
 
         [EnumMember]
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.PalletPlaceClosestToCompletion))]
+        [LocalizedDescription(nameof(Captions.PalletPlaceClosestToCompletion))]
         PalletPlaceClosestToCompletion = 3,
 
         [EnumMember]
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Empty_places_closest_to_the_source_place))]
+        [LocalizedDescription(nameof(Captions.Empty_places_closest_to_the_source_place))]
         EmptyPlacesClosestToSourcePlace = 4,
     }
 }

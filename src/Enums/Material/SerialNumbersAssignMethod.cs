@@ -1,5 +1,6 @@
 using System.Runtime.Serialization;
 using Weaver.Wms.Common.Attributes;
+using Weaver.Wms.Resources;
 
 namespace Weaver.Wms.Common.Enums.Material
 {
@@ -9,11 +10,11 @@ namespace Weaver.Wms.Common.Enums.Material
     [DataContract]
     public enum SerialNumbersAssignMethod
     {
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.None))]
+        [LocalizedDescription(nameof(Captions.None))]
         None,
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Any))]
+        [LocalizedDescription(nameof(Captions.Any))]
         Any,
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Exact))]
+        [LocalizedDescription(nameof(Captions.Exact))]
         Exact
     }
 }

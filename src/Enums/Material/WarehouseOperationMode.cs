@@ -1,5 +1,6 @@
 using System.Runtime.Serialization;
 using Weaver.Wms.Common.Attributes;
+using Weaver.Wms.Resources;
 
 namespace Weaver.Wms.Common.Enums.Material
 {
@@ -10,13 +11,13 @@ namespace Weaver.Wms.Common.Enums.Material
     public enum WarehouseOperationMode
     {
         [EnumMember]
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.None))]
+        [LocalizedDescription(nameof(Captions.None))]
         None,
         [EnumMember]
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.LogisticUnit))]
+        [LocalizedDescription(nameof(Captions.LogisticUnit))]
         LogisticUnit,
         [EnumMember]
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Material))]
+        [LocalizedDescription(nameof(Captions.Material))]
         Material
     }
 }

@@ -1,12 +1,13 @@
 using Weaver.Wms.Common.Attributes;
+using Weaver.Wms.Resources;
 
 namespace Weaver.Wms.Common.Enums.Movement
 {
     public enum OptimizationAlgorithmRange
     {
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Warehouse))]
+        [LocalizedDescription(nameof(Captions.Warehouse))]
         Warehouse,
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Section))]
+        [LocalizedDescription(nameof(Captions.Section))]
         Section
     }
 }

@@ -1,4 +1,5 @@
 using Weaver.Wms.Common.Attributes;
+using Weaver.Wms.Resources;
 
 namespace Weaver.Wms.Common.Enums.Movement
 {
@@ -8,13 +9,13 @@ namespace Weaver.Wms.Common.Enums.Movement
     /// </summary>
     public enum OptimizationAlgorithmType
     {
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Optimization_of_warehouses_based_on_minimum_stocks))]
+        [LocalizedDescription(nameof(Captions.Optimization_of_warehouses_based_on_minimum_stocks))]
         OptimalizationWarehousesBasedOnMinimalStocks,
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Optimization_of_sections_based_on_shortages_of_orders))]
+        [LocalizedDescription(nameof(Captions.Optimization_of_sections_based_on_shortages_of_orders))]
         OptymalizationSectionBasedOnSortagesOfOrdiers,
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Optimization_of_warehouse_based_on_shortages_of_shippping_documents))]
+        [LocalizedDescription(nameof(Captions.Optimization_of_warehouse_based_on_shortages_of_shippping_documents))]
         OptymalizationWarehouseOnSortagesOfShippingDocuments,
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Optimization_of_warehouse_based_on_shortages_of_shippping_documents_without_grouping))]
+        [LocalizedDescription(nameof(Captions.Optimization_of_warehouse_based_on_shortages_of_shippping_documents_without_grouping))]
         OptymalizationWarehouseOnSortagesOfShippingDocumentsWithoutGrouping
     }
 }

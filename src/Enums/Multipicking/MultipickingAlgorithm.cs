@@ -1,4 +1,5 @@
 using Weaver.Wms.Common.Attributes;
+using Weaver.Wms.Resources;
 
 namespace Weaver.Wms.Common.Enums.Multipicking
 {
@@ -7,11 +8,11 @@ namespace Weaver.Wms.Common.Enums.Multipicking
     /// </summary>
     public enum MultipickingAlgorithm
     {
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Standard))]
+        [LocalizedDescription(nameof(Captions.Standard))]
         Standard,
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.ForSingleShippingDocument))]
+        [LocalizedDescription(nameof(Captions.ForSingleShippingDocument))]
         SingleShippingDocument,
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.All_positions_shipping_document_in_one_course))]
+        [LocalizedDescription(nameof(Captions.All_positions_shipping_document_in_one_course))]
         AllPositionsShippingDocument
     }
 }

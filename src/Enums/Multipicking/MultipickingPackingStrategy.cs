@@ -1,4 +1,5 @@
 using Weaver.Wms.Common.Attributes;
+using Weaver.Wms.Resources;
 
 namespace Weaver.Wms.Common.Enums.Multipicking
 {
@@ -7,9 +8,9 @@ namespace Weaver.Wms.Common.Enums.Multipicking
     /// </summary>
     public enum MultipickingPackingStrategy
     {
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Containers))]
+        [LocalizedDescription(nameof(Captions.Containers))]
         Conteiners,
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Trolleys))]
+        [LocalizedDescription(nameof(Captions.Trolleys))]
         Trolleys
     }
 }

@@ -1,4 +1,5 @@
 using Weaver.Wms.Common.Attributes;
+using Weaver.Wms.Resources;
 
 namespace Weaver.Wms.Common.Enums.Multipicking
 {
@@ -7,9 +8,9 @@ namespace Weaver.Wms.Common.Enums.Multipicking
     /// </summary>
     public enum MultipickingSortPosition
     {
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Dates_added))]
+        [LocalizedDescription(nameof(Captions.Dates_added))]
         DatesAdded,
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Total_amount_material))]
+        [LocalizedDescription(nameof(Captions.Total_amount_material))]
         TotalAmountMaterial
     }
 }

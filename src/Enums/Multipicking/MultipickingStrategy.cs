@@ -1,4 +1,5 @@
 using Weaver.Wms.Common.Attributes;
+using Weaver.Wms.Resources;
 
 namespace Weaver.Wms.Common.Enums.Multipicking
 {
@@ -7,9 +8,9 @@ namespace Weaver.Wms.Common.Enums.Multipicking
     /// </summary>
     public enum MultipickingStrategy
     {
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Simple))]
+        [LocalizedDescription(nameof(Captions.Simple))]
         Simple,
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Mix))]
+        [LocalizedDescription(nameof(Captions.Mix))]
         Mix
     }
 }

@@ -1,5 +1,4 @@
 using Weaver.Wms.Common.Attributes;
-using Weaver.Wms.Common.Extensions;
 
 namespace Weaver.Wms.Common.Enums.Production
 {

@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using Weaver.Wms.Common.Attributes;
-using Weaver.Wms.Common.Extensions;
 
 namespace Weaver.Wms.Common.Enums.Reports
 {

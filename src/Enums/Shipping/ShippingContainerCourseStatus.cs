@@ -1,5 +1,6 @@
 using System.Runtime.Serialization;
 using Weaver.Wms.Common.Attributes;
+using Weaver.Wms.Resources;
 
 namespace Weaver.Wms.Common.Enums.Shipping
 {
@@ -11,19 +12,19 @@ namespace Weaver.Wms.Common.Enums.Shipping
     public enum ShippingContainerCourseStatus
     {
         [EnumMember]
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Awaiting_collection))]
+        [LocalizedDescription(nameof(Captions.Awaiting_collection))]
         AwaitingCollection = 0,
         [EnumMember]
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Collection))]
+        [LocalizedDescription(nameof(Captions.Collection))]
         Collection = 20,
         [EnumMember]
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Waiting_for_packing))]
+        [LocalizedDescription(nameof(Captions.Waiting_for_packing))]
         WaitingForPacking = 30,
         [EnumMember]
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Packing))]
+        [LocalizedDescription(nameof(Captions.Packing))]
         Packing = 35,
         [EnumMember]
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Ready))]
+        [LocalizedDescription(nameof(Captions.Ready))]
         Ready = 40
     }
 }

@@ -1,5 +1,6 @@
 using System.Runtime.Serialization;
 using Weaver.Wms.Common.Attributes;
+using Weaver.Wms.Resources;
 
 namespace Weaver.Wms.Common.Enums.Shipping
 {
@@ -10,19 +11,19 @@ namespace Weaver.Wms.Common.Enums.Shipping
     public enum ShippingContainerStatus
     {
         [EnumMember]
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Empty))]
+        [LocalizedDescription(nameof(Captions.Empty))]
         Empty = 0,
         [EnumMember]
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Packaged))]
+        [LocalizedDescription(nameof(Captions.Packaged))]
         Packaged = 15,
         [EnumMember]
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Collected))]
+        [LocalizedDescription(nameof(Captions.Collected))]
         Collected = 20,
         [EnumMember]
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Unpacked))]
+        [LocalizedDescription(nameof(Captions.Unpacked))]
         Unpacked = 30,
         [EnumMember]
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Discharged))]
+        [LocalizedDescription(nameof(Captions.Discharged))]
         Discharged = 40
     }
 }

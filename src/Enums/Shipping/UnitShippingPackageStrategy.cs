@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using Weaver.Wms.Common.Attributes;
-using Weaver.Wms.Common.Extensions;
 using Weaver.Wms.Resources;
 
 namespace Weaver.Wms.Common.Enums.Shipping

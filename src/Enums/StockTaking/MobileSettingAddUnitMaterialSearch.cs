@@ -1,4 +1,5 @@
 using Weaver.Wms.Common.Attributes;
+using Weaver.Wms.Resources;
 
 namespace Weaver.Wms.Common.Enums.StockTaking
 {
@@ -7,7 +8,7 @@ namespace Weaver.Wms.Common.Enums.StockTaking
     /// </summary>
     public enum MobileSettingAddUnitMaterialSearch
     {
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Reference))]
+        [LocalizedDescription(nameof(Captions.Reference))]
         Reference,
         Ean
     }

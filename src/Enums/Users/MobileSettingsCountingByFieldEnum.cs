@@ -1,4 +1,5 @@
 using Weaver.Wms.Common.Attributes;
+using Weaver.Wms.Resources;
 
 namespace Weaver.Wms.Common.Enums.Users
 {
@@ -7,7 +8,7 @@ namespace Weaver.Wms.Common.Enums.Users
     /// </summary>
     public enum MobileSettingsCountingByFieldEnum
     {
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.Reference))]
+        [LocalizedDescription(nameof(Captions.Reference))]
         Reference,
         Ean
     }

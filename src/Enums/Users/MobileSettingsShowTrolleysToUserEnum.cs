@@ -1,4 +1,5 @@
 using Weaver.Wms.Common.Attributes;
+using Weaver.Wms.Resources;
 
 namespace Weaver.Wms.Common.Enums.Users
 {
@@ -7,11 +8,11 @@ namespace Weaver.Wms.Common.Enums.Users
     /// </summary>
     public enum MobileSettingsShowTrolleysToUserEnum
     {
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.User))]
+        [LocalizedDescription(nameof(Captions.User))]
         User,
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.UserAndUnassigned))]
+        [LocalizedDescription(nameof(Captions.UserAndUnassigned))]
         UserAndUnassigned,
-        [LocalizedDescription(nameof(Localization.Common.Resources.Localization.All))]
+        [LocalizedDescription(nameof(Captions.All))]
         All
     }
 }
