@@ -50,10 +50,7 @@ namespace Weaver.Wms.Common.Enums.Event
         [LocalizedDescription("UpdateDocumentPosition")]
         UpdatePosition = 12,
 
-        /// <summary>
-        /// Has the value 5, the same number as ChangeStatus.
-        /// </summary>
         [LocalizedDescription("ChangePositionStatus")]
-        ChangePositionStatus = 5
+        ChangePositionStatus = 13
     }
 }

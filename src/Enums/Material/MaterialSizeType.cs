@@ -3,9 +3,6 @@ using Weaver.Wms.Common.Attributes;
 
 namespace Weaver.Wms.Common.Enums.Material
 {
-    /// <summary>
-    /// All three members share the label "Length".
-    /// </summary>
     [DataContract]
     public enum MaterialSizeType
     {
@@ -14,11 +11,11 @@ namespace Weaver.Wms.Common.Enums.Material
         Length = 0,
 
         [EnumMember]
-        [LocalizedDescription("Length")]
+        [LocalizedDescription("Width")]
         Width = 1,
 
         [EnumMember]
-        [LocalizedDescription("Length")]
+        [LocalizedDescription("Height")]
         Height = 2,
     }
 }
