@@ -43,12 +43,11 @@ namespace Weaver.Wms.Common.Helpers
                 c.SqlLocalDbDatabaseName = "wms" + rand;
 
                 SaveDatabaseConfig(c);
-                // The events config starts as a copy of the main database config, and only when
-                // that file is also absent.
-                if (!File.Exists(_eventsConfigPath))
-                {
-                    SaveEventsDatabaseConfig(c);
-                }
+            }
+            // The events config starts as a copy of the main database config whenever it is absent.
+            if (!File.Exists(_eventsConfigPath))
+            {
+                SaveEventsDatabaseConfig(GetDatabaseConfig());
             }
         }
 

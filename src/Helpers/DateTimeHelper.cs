@@ -17,6 +17,9 @@ namespace Weaver.Wms.Common.Helpers
             if (date.Month == 1 && date.Day == 1)
                 return true;
 
+            if (date.Month == 1 && date.Day == 6)
+                return true;
+
             if (date.Month == 5 && date.Day == 1)
                 return true;
 
@@ -30,6 +33,10 @@ namespace Weaver.Wms.Common.Helpers
                 return true;
 
             if (date.Month == 11 && date.Day == 11)
+                return true;
+
+            // Christmas Eve is a public holiday from 2025 on.
+            if (date.Year >= 2025 && date.Month == 12 && date.Day == 24)
                 return true;
 
             if (date.Month == 12 && date.Day == 25)
@@ -53,12 +60,12 @@ namespace Weaver.Wms.Common.Helpers
 
             var easter = new DateTime(date.Year, 3, 22).AddDays(d + e);
             // The day before this date is Easter Sunday, so this date is Easter Monday.
-            if (date.AddDays(-1) == easter)
+            if (date.Date.AddDays(-1) == easter)
                 return true;
 
             // Sixty days after Easter is Corpus Christi. Easter Sunday itself is already covered
             // by the Sunday check.
-            if (date.AddDays(-60) == easter)
+            if (date.Date.AddDays(-60) == easter)
                 return true;
 
             return false;

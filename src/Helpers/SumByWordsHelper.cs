@@ -150,6 +150,12 @@ namespace Weaver.Wms.Common.Helpers
 
         public static string Convert(int number)
         {
+            if (number == 0)
+                return "zero";
+
+            if (number < 0)
+                return "minus " + Convert(Math.Abs(number));
+
             string output = string.Empty;
             int[] myIntTable = ToDigitArray(number);
 
@@ -158,7 +164,7 @@ namespace Weaver.Wms.Common.Helpers
                 int[] tenThousAddressTable = new int[3] { myIntTable[3], myIntTable[4], myIntTable[5] };
                 int[] unitsAddressTable = new int[3] { myIntTable[0], myIntTable[1], myIntTable[2] };
 
-                if (myIntTable[4] == 1) // Wyjatek, gdy 11, 12 itp tysiecy
+                if (myIntTable[4] == 1 || myIntTable[3] == 1) // Wyjatek, gdy 11, 12 itp tysiecy lub 21, 101 itp tysiecy
                 {
                     output = GetHundreds(tenThousAddressTable) + " " + "tysięcy" + " " + GetHundreds(unitsAddressTable);
                 }
@@ -172,7 +178,7 @@ namespace Weaver.Wms.Common.Helpers
                 int[] tenThousAddressTable = new int[2] { myIntTable[3], myIntTable[4] };
                 int[] unitsAddressTable = new int[3] { myIntTable[0], myIntTable[1], myIntTable[2] };
 
-                if (myIntTable[4] == 1) // Wyjatek, gdy 11, 12 itp tysiecy
+                if (myIntTable[4] == 1 || myIntTable[3] == 1) // Wyjatek, gdy 11, 12 itp tysiecy lub 21, 31 itp tysiecy
                 {
                     output = GetHundreds(tenThousAddressTable) + " " + "tysięcy" + " " + GetHundreds(unitsAddressTable);
                 }
@@ -186,6 +192,12 @@ namespace Weaver.Wms.Common.Helpers
                 int[] tenThousAddressTable = new int[1] { myIntTable[3] };
                 int[] unitsAddressTable = new int[3] { myIntTable[0], myIntTable[1], myIntTable[2] };
                 output = GetHundreds(tenThousAddressTable) + " " + GetGrammaticalThousands(myIntTable[3]) + " " + GetHundreds(unitsAddressTable);
+            }
+            else if (myIntTable.Length > 6) // Liczba 7 i wiecej cyfrowa
+            {
+                int millions = number / 1000000;
+                string millionsWord = millions == 1 ? "milion" : millions % 10 >= 2 && millions % 10 <= 4 && millions % 100 / 10 != 1 ? "miliony" : "milionów";
+                output = Convert(millions) + " " + millionsWord + " " + (number % 1000000 > 0 ? Convert(number % 1000000) : string.Empty);
             }
             else
             {
@@ -209,7 +221,7 @@ namespace Weaver.Wms.Common.Helpers
             }
 
             result += " " +currency+ " ";
-            decimal remainder = (amount - decimal.Floor(amount)) * 100;
+            decimal remainder = Math.Abs(amount - decimal.Truncate(amount)) * 100;
             result += ((int)remainder).ToString();
             result += "/100";
 

@@ -128,8 +128,10 @@ namespace Weaver.Wms.Common.Logic
             var match = Regex.Match(text, @"(?<year>\d{2})(?<month>\d{2})(?<day>\d{2})(?<hours>\d{2})?(?<minutes>\d{2})?");
             int year = 2000 + Convert.ToInt32(match.Groups["year"].Value);
             int month = Convert.ToInt32(match.Groups["month"].Value);
-            // Day 00 reaches the DateTime constructor as 0, which makes it throw.
+            // Day 00 stands for the last day of the month.
             int day = match.Groups["day"].Success ? Convert.ToInt32(match.Groups["day"].Value) : 0;
+            if (day == 0)
+                day = DateTime.DaysInMonth(year, month);
             int hour = match.Groups["hours"].Success ? Convert.ToInt32(match.Groups["hours"].Value) : 0;
             int minutes = match.Groups["minutes"].Success ? Convert.ToInt32(match.Groups["minutes"].Value) : 0;
             return new DateTime(year, month, day, hour, minutes, 0);
@@ -175,7 +177,7 @@ namespace Weaver.Wms.Common.Logic
         {
             if (codeGS1 == "7007")
             {
-                return @"^7007(?<start>\d{6})(?<end>\d{6})?\x1D";
+                return @"^7007(?<start>\d{6})(?<end>\d{6})?(\x1D|$)";
             }
             return @"";
         }

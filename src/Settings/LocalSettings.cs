@@ -87,9 +87,16 @@ namespace Weaver.Wms.Common.Settings
 
 			var mySerializer = new XmlSerializer(typeof(LocalSettings));
 			var myFileStream = new FileStream(path, FileMode.Open);
-			// A malformed file throws InvalidOperationException, and the stream is then left open.
-			var settings = (LocalSettings)mySerializer.Deserialize(myFileStream);
-			myFileStream.Close();
+			// A malformed file throws InvalidOperationException; the stream is closed either way.
+			LocalSettings settings;
+			try
+			{
+				settings = (LocalSettings)mySerializer.Deserialize(myFileStream);
+			}
+			finally
+			{
+				myFileStream.Close();
+			}
 			_current = settings;
 			return _current;
 		}

@@ -1,6 +1,9 @@
+using System;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
 using Weaver.Wms.Common.Attributes;
 using Weaver.Wms.Common.Enums;
 using Weaver.Wms.Common.Enums.Event;
@@ -66,6 +69,15 @@ namespace Weaver.Wms.Common.Tests
         {
             Assert.Equal("Change position status", EventType.ChangePositionStatus.ToDescription());
             Assert.Equal(15, DescriptionHelper.GetDescriptions<EventType>().Count);
+        }
+
+        [Fact]
+        public void DataContractEnums_SerializeEachMember()
+        {
+            var enums = typeof(LocalizedDescriptionAttribute).Assembly.GetTypes().Where(t => t.IsEnum && t.IsDefined(typeof(DataContractAttribute), false));
+            foreach (var type in enums)
+                foreach (var value in Enum.GetValues(type))
+                    new DataContractSerializer(type).WriteObject(new MemoryStream(), value);
         }
 
         [Fact]

@@ -100,6 +100,8 @@ namespace Weaver.Wms.Common.Tests
             var kept = new DatabaseHelper(_folderHelper).GetDatabaseConfig();
             Assert.Equal(DatabaseType.MsSql, kept.DatabaseType);
             Assert.Equal("db", kept.SqlInstance);
+            File.Delete(Path.Combine(_folderHelper.GetUserFolderPath(), "databaseEvents.json"));
+            Assert.Equal("db", new DatabaseHelper(_folderHelper).GetEventsDatabaseConfig().SqlInstance);
         }
 
         [Fact]

@@ -43,12 +43,18 @@ namespace Weaver.Wms.Common.Tests
         }
 
         [Fact]
-        public void Decode_HarvestDateWithoutEndDateLeavesItNull()
+        public void Decode_HarvestDateWithoutEndDateAtEndOfInputLeavesItNull()
         {
-            var value = Gs1.Decode("7007240301" + Gs);
+            var value = Gs1.Decode("7007240301");
 
             Assert.Equal(new DateTime(2024, 3, 1), value.HavestDateStartEnd.Item1);
             Assert.Null(value.HavestDateStartEnd.Item2);
+        }
+
+        [Fact]
+        public void Decode_DayZeroIsLastDayOfMonth()
+        {
+            Assert.Equal(new DateTime(2024, 2, 29), Gs1.Decode("17240200").UseBy);
         }
 
         [Fact]

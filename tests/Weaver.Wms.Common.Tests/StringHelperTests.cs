@@ -49,6 +49,7 @@ namespace Weaver.Wms.Common.Tests
         public void ToMd5_OfKnownText()
         {
             Assert.Equal("900150983CD24FB0D6963F7D28E17F72", "abc".ToMd5());
+            Assert.NotEqual("ł".ToMd5(), "ż".ToMd5());
         }
 
         [Fact]

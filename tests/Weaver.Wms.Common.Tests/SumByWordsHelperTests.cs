@@ -18,6 +18,8 @@ namespace Weaver.Wms.Common.Tests
         [InlineData(22345, "dwadzieścia dwa tysiące trzysta czterdzieści pięć")]
         [InlineData(115432, "sto piętnaście tysięcy czterysta trzydzieści dwa")]
         [InlineData(224321, "dwieście dwadzieścia cztery tysiące trzysta dwadzieścia jeden")]
+        [InlineData(2345678, "dwa miliony trzysta czterdzieści pięć tysięcy sześćset siedemdziesiąt osiem")]
+        [InlineData(-42, "minus czterdzieści dwa")]
         public void Convert_WritesPolishWordsWithTheRightThousandForm(int number, string expected)
         {
             Assert.Equal(expected, SumByWordsHelper.Convert(number));
@@ -37,6 +39,7 @@ namespace Weaver.Wms.Common.Tests
         {
             Assert.Equal("dwa tysiące trzysta czterdzieści pięć zł 56/100", 2345.56m.ConvertMoney("zł", Language.Polish));
             Assert.Equal("twenty-one USD 5/100", 21.05m.ConvertMoney("USD", Language.English));
+            Assert.Equal("minus dwanaście zł 34/100", (-12.34m).ConvertMoney("zł", Language.Polish));
         }
     }
 }

@@ -10,10 +10,13 @@ namespace Weaver.Wms.Common.Enums.Material
     [DataContract]
     public enum SerialNumbersAssignMethod
     {
+        [EnumMember]
         [LocalizedDescription(nameof(Captions.None))]
         None,
+        [EnumMember]
         [LocalizedDescription(nameof(Captions.Any))]
         Any,
+        [EnumMember]
         [LocalizedDescription(nameof(Captions.Exact))]
         Exact
     }
