@@ -31,9 +31,9 @@ namespace Weaver.Wms.Common.Enums
             }
         }
 
-        public static DocumentType ToDocumentType(this ShippingDocumentType deliveryDocumentType)
+        public static DocumentType ToDocumentType(this ShippingDocumentType shippingDocumentType)
         {
-            switch (deliveryDocumentType)
+            switch (shippingDocumentType)
             {
                 case ShippingDocumentType.Shipping:
                     return DocumentType.Shipping;
@@ -48,7 +48,7 @@ namespace Weaver.Wms.Common.Enums
                 case ShippingDocumentType.Offer:
                     return DocumentType.ShippingOffer;
                 default:
-                    throw new ArgumentOutOfRangeException(nameof(deliveryDocumentType), deliveryDocumentType, null);
+                    throw new ArgumentOutOfRangeException(nameof(shippingDocumentType), shippingDocumentType, null);
             }
         }
 

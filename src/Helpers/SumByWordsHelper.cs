@@ -10,15 +10,15 @@ namespace Weaver.Wms.Common.Helpers
     {
         private static int[] ToDigitArray(this int number)
         {
-            string stringEl = number.ToString();
-            int[] tmpInt = new int[stringEl.Length];
+            string numberText = number.ToString();
+            int[] digits = new int[numberText.Length];
 
-            for (int i = 0; i != tmpInt.Length; i++)
+            for (int i = 0; i != digits.Length; i++)
             {
-                tmpInt[i] = int.Parse(stringEl[stringEl.Length - 1 - i].ToString());
+                digits[i] = int.Parse(numberText[numberText.Length - 1 - i].ToString());
             }
 
-            return tmpInt;
+            return digits;
         }
 
         // Jednostki
@@ -157,43 +157,43 @@ namespace Weaver.Wms.Common.Helpers
                 return "minus " + Convert(Math.Abs(number));
 
             string output = string.Empty;
-            int[] myIntTable = ToDigitArray(number);
+            int[] digits = ToDigitArray(number);
 
-            if (myIntTable.Length == 6) // Liczba 6 cyfrowa
+            if (digits.Length == 6) // Liczba 6 cyfrowa
             {
-                int[] tenThousAddressTable = new int[3] { myIntTable[3], myIntTable[4], myIntTable[5] };
-                int[] unitsAddressTable = new int[3] { myIntTable[0], myIntTable[1], myIntTable[2] };
+                int[] tenThousAddressTable = new int[3] { digits[3], digits[4], digits[5] };
+                int[] unitsAddressTable = new int[3] { digits[0], digits[1], digits[2] };
 
-                if (myIntTable[4] == 1 || myIntTable[3] == 1) // Wyjatek, gdy 11, 12 itp tysiecy lub 21, 101 itp tysiecy
+                if (digits[4] == 1 || digits[3] == 1) // Wyjatek, gdy 11, 12 itp tysiecy lub 21, 101 itp tysiecy
                 {
                     output = GetHundreds(tenThousAddressTable) + " " + "tysięcy" + " " + GetHundreds(unitsAddressTable);
                 }
                 else
                 {
-                    output = GetHundreds(tenThousAddressTable) + " " + GetGrammaticalThousands(myIntTable[3]) + " " + GetHundreds(unitsAddressTable);
+                    output = GetHundreds(tenThousAddressTable) + " " + GetGrammaticalThousands(digits[3]) + " " + GetHundreds(unitsAddressTable);
                 }
             }
-            else if (myIntTable.Length == 5) // Liczba 5 cyfrowa
+            else if (digits.Length == 5) // Liczba 5 cyfrowa
             {
-                int[] tenThousAddressTable = new int[2] { myIntTable[3], myIntTable[4] };
-                int[] unitsAddressTable = new int[3] { myIntTable[0], myIntTable[1], myIntTable[2] };
+                int[] tenThousAddressTable = new int[2] { digits[3], digits[4] };
+                int[] unitsAddressTable = new int[3] { digits[0], digits[1], digits[2] };
 
-                if (myIntTable[4] == 1 || myIntTable[3] == 1) // Wyjatek, gdy 11, 12 itp tysiecy lub 21, 31 itp tysiecy
+                if (digits[4] == 1 || digits[3] == 1) // Wyjatek, gdy 11, 12 itp tysiecy lub 21, 31 itp tysiecy
                 {
                     output = GetHundreds(tenThousAddressTable) + " " + "tysięcy" + " " + GetHundreds(unitsAddressTable);
                 }
                 else
                 {
-                    output = GetHundreds(tenThousAddressTable) + " " + GetGrammaticalThousands(myIntTable[3]) + " " + GetHundreds(unitsAddressTable);
+                    output = GetHundreds(tenThousAddressTable) + " " + GetGrammaticalThousands(digits[3]) + " " + GetHundreds(unitsAddressTable);
                 }
             }
-            else if (myIntTable.Length == 4)
+            else if (digits.Length == 4)
             {
-                int[] tenThousAddressTable = new int[1] { myIntTable[3] };
-                int[] unitsAddressTable = new int[3] { myIntTable[0], myIntTable[1], myIntTable[2] };
-                output = GetHundreds(tenThousAddressTable) + " " + GetGrammaticalThousands(myIntTable[3]) + " " + GetHundreds(unitsAddressTable);
+                int[] tenThousAddressTable = new int[1] { digits[3] };
+                int[] unitsAddressTable = new int[3] { digits[0], digits[1], digits[2] };
+                output = GetHundreds(tenThousAddressTable) + " " + GetGrammaticalThousands(digits[3]) + " " + GetHundreds(unitsAddressTable);
             }
-            else if (myIntTable.Length > 6) // Liczba 7 i wiecej cyfrowa
+            else if (digits.Length > 6) // Liczba 7 i wiecej cyfrowa
             {
                 int millions = number / 1000000;
                 string millionsWord = millions == 1 ? "milion" : millions % 10 >= 2 && millions % 10 <= 4 && millions % 100 / 10 != 1 ? "miliony" : "milionów";
@@ -201,7 +201,7 @@ namespace Weaver.Wms.Common.Helpers
             }
             else
             {
-                output = GetHundreds(myIntTable);
+                output = GetHundreds(digits);
             }
 
             return output;
