@@ -20,8 +20,7 @@ namespace Weaver.Wms.Common
 		public T Initialize<T>(IDictionary<string, object> properties) where T : EntityDto<T>, new()
 		{
 			var structure = DtoDataNode.BuildStructure(typeof(T), properties);
-			var result = (T)Build(structure);
-			return result;
+			return (T)Build(structure);
 		}
 
 		private object Build(DtoDataNode node)
@@ -85,13 +84,13 @@ namespace Weaver.Wms.Common
 		/// </summary>
 		private PropertySetter BuildSetter(Type objectType, string propertyPath)
 		{
-			var x = Expression.Parameter(typeof(object), "instance");
+			var instance = Expression.Parameter(typeof(object), "instance");
 			var newValue = Expression.Parameter(typeof(object), "propertyValue");
 			var property = objectType.GetProperty(propertyPath);
 			Expression<PropertySetter> setPropertyValue = Expression.Lambda<PropertySetter>(
 				Expression.Assign(
 					Expression.Property(
-						Expression.TypeAs(x, objectType),
+						Expression.TypeAs(instance, objectType),
 						propertyPath
 					),
 					Expression.Convert(
@@ -99,7 +98,7 @@ namespace Weaver.Wms.Common
 						property.PropertyType
 					)
 				),
-				new[] { x, newValue }
+				new[] { instance, newValue }
 			);
 			return setPropertyValue.CompileFast();
 		}

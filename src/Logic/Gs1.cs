@@ -83,8 +83,7 @@ namespace Weaver.Wms.Common.Logic
 
         private static Regex GenerateRegex(string codeGs, bool isNumber, bool charEnd, int? length)
         {
-            string regex = "";
-            regex = ExceptionsRegex(codeGs, isNumber, charEnd, length);
+            string regex = ExceptionsRegex(codeGs, isNumber, charEnd, length);
             if (regex != "")
             {
                 return new Regex(regex);
@@ -150,7 +149,7 @@ namespace Weaver.Wms.Common.Logic
             {
                 return true;
             }
-            switch (Type.GetTypeCode(o))
+            switch (typeCode)
             {
                 case TypeCode.Byte:
                 case TypeCode.SByte:

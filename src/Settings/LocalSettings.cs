@@ -81,8 +81,7 @@ namespace Weaver.Wms.Common.Settings
 			{
 				// Defaults are not cached, so each call without a file returns a new, separate
 				// instance, and changes to it are lost unless it is saved.
-				var defaultSettings = new LocalSettings();
-				return defaultSettings;
+				return new LocalSettings();
 			}
 
 			var mySerializer = new XmlSerializer(typeof(LocalSettings));

@@ -30,9 +30,7 @@ namespace Weaver.Wms.Common.Enums.Helpers
 				ResourceManager resourceManager = attributes.Any(x  => x is LocalizedDescriptionAttribute) ? ((LocalizedDescriptionAttribute)attributes[0]).ResourceManager : null;
 				if (resourceManager != null)
 				{
-					string description = resourceManager.GetString((attributes[0] as LocalizedDescriptionAttribute).ResourceName);
-					
-					return description;
+					return resourceManager.GetString((attributes[0] as LocalizedDescriptionAttribute).ResourceName);
 				}
 				
 				return ((DescriptionAttribute)attributes[0]).Description;
