@@ -284,9 +284,8 @@ namespace Weaver.Wms.Common.Logic
         [GS1Setting("7006", 6, true)]
         public DateTime? FirstFreezeDate { get; set; }
         /// <summary>
-        /// Has its own regex: a six-digit start date and an optional six-digit end date. Unlike the
-        /// other variable fields, it must be followed by a 0x1D separator, even at the end of the
-        /// input. A missing end date leaves Item2 null.
+        /// Has its own regex: a six-digit start date and an optional six-digit end date, ending at a
+        /// 0x1D separator or the end of the input. A missing end date leaves Item2 null.
         /// </summary>
         [GS1Setting("7007", 12, true)]
         public Tuple<DateTime, DateTime?> HavestDateStartEnd { get; set; }
